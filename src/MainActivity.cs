@@ -3,9 +3,7 @@ using Android.Content;
 using Android.Widget;
 using Android.OS;
 using Android.Media;
-using Android.Support.V4.Content;
 using Android.Support.V7.App;
-using Android.Support.V4.Graphics;
 using System;
 using Android.Graphics;
 using Android.Support.V4.App;
@@ -13,7 +11,6 @@ using Android.Views;
 using Android.Graphics.Drawables;
 using Android.Support.V7.Widget;
 using Android.Gms.Ads;
-using Android.Support.Design.Widget;
 
 namespace DartOutChartFree
 {
@@ -26,6 +23,14 @@ namespace DartOutChartFree
         /// Starts at zero until the screen assigns it.
         /// </summary>
         int amt;
+
+        protected override void OnCreate(Bundle bundle)
+        {
+            base.OnCreate(bundle);
+            RadioButton rb = new RadioButton(this);
+            rb.Click += RadioButtonClick;
+            SetContentView(rb);
+        }
 
         /// <summary>
         /// Click handler for the option buttons. It must be attached only to RadioButton views.
